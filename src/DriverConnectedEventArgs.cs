@@ -8,14 +8,14 @@ namespace NORVOLOR.Mustang.MicroscopeControl.Drivers.Interfaces
         private ESource source;
         private string name;
 
-        public DriverConnectedEventArgs()
-        {
-        }
-
         /// <summary>
         /// Parameterless constructor leaves IsConnected false and Name null until the setters fill
         /// them.
         /// </summary>
+        public DriverConnectedEventArgs()
+        {
+        }
+
         public DriverConnectedEventArgs(bool isConnected, ESource source, string name)
         {
             this.isConnected = isConnected;
