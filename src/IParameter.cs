@@ -24,8 +24,7 @@ namespace NORVOLOR.Mustang.MicroscopeControl.Drivers.Interfaces
         double Target { get; set; }
 
         /// <summary>
-        /// StepUp and StepDown have no setter, so XmlSerializer can write them but never read them
-        /// back.
+        /// StepUp and StepDown have no setter, so XmlSerializer leaves them out.
         /// </summary>
         [XmlElement]
         double StepUp { get; }
